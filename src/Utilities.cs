@@ -65,12 +65,12 @@ namespace ATV71SketchviewCommon
             // The match is anchored at the start and accepts only "AD" or "ad", not "Ad". For
             // example, "AD12x" gives 12. A null id makes Match throw.
             Regex regex = new Regex(@"^(AD|ad)(?<Index>\d+)", RegexOptions.Compiled);
-            string saveIndex = regex.Match(adxxControlId).Groups["Index"].Value;
+            string indexText = regex.Match(adxxControlId).Groups["Index"].Value;
 
             int parameterControlId;
             // The result of TryParse is ignored. When there is no match, or the digits overflow an
             // int, the number is 0.
-            int.TryParse(saveIndex, NumberStyles.Integer, CultureInfo.CurrentCulture, out parameterControlId);
+            int.TryParse(indexText, NumberStyles.Integer, CultureInfo.CurrentCulture, out parameterControlId);
 
             return parameterControlId;
         }
